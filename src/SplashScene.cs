@@ -10,9 +10,8 @@ public class SplashScene : MonoBehaviour
 		GoogleAdsController.instance.RequestInterstitial ();
 		FB.Init();
 
-		string gameId = null;
+		string gameId = "YOUR_UNITY_ADS_GAME_ID";
 		bool testModeEnabled = false;
-		gameId = "YOUR_UNITY_ADS_GAME_ID";
 		// Initializes only once, and only on platforms where ads are supported.
 		if (Advertisement.isSupported && !Advertisement.isInitialized)
 		{
