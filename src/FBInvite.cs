@@ -10,10 +10,10 @@ public static class FBInvite
     public static void AppInvite()
     {
         Uri baseUri = new Uri("https://share-host.example/candycake/sharing/invite.php");
-        Uri ambImageUri = new Uri("https://share-host.example/candycake/sharing/share.png");
+        Uri previewImageUri = new Uri("https://share-host.example/candycake/sharing/share.png");
 
         // The outcome arrives later through AppInviteCallback, not when this call returns.
-        FB.Mobile.AppInvite(baseUri, ambImageUri, AppInviteCallback); 
+        FB.Mobile.AppInvite(baseUri, previewImageUri, AppInviteCallback); 
 
     }
 
